@@ -1,0 +1,23 @@
+using System.Configuration;
+using System.ComponentModel;
+
+namespace TExcelBackup
+{
+    /// <summary>
+    /// Its change and saving handlers are empty, so they neither check values nor cancel a save.
+    /// </summary>
+    internal sealed class AddInSettings
+    {
+        public AddInSettings()
+        {
+        }
+
+        private void SettingChangingEventHandler(object sender, SettingChangingEventArgs e)
+        {
+        }
+
+        private void SettingsSavingEventHandler(object sender, CancelEventArgs e)
+        {
+        }
+    }
+}
