@@ -1,14 +1,14 @@
 using System.Configuration;
 using System.ComponentModel;
 
-namespace TExcelBackup
+namespace TExcelBackup.Properties
 {
     /// <summary>
     /// Its change and saving handlers are empty, so they neither check values nor cancel a save.
     /// </summary>
-    internal sealed class AddInSettings
+    internal sealed partial class Settings
     {
-        public AddInSettings()
+        public Settings()
         {
         }
 

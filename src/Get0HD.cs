@@ -7,7 +7,7 @@ namespace TExcelBackup
     {
 
         /// <summary>
-        /// Returns the serial of the last disk that WMI lists. A disk without a serial gives
+        /// Returns the serial of the first disk that WMI lists (disk 0). A disk without a serial gives
         /// "None". A null Model or InterfaceType throws.
         /// </summary>
         public string Get0HDSerial()
@@ -24,7 +24,7 @@ namespace TExcelBackup
                     hd.SerialNo = "None";
                 else
                 hd.SerialNo = wmi_HD["SerialNumber"].ToString();
-
+                break;
             }
 
             return hd.SerialNo;

@@ -130,6 +130,11 @@ namespace TExcelBackup
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup grpMain;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup grpSettings;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup grpUs;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnCopy;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton btnAutoBackup;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSettingd;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnActiveAddin;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnAbout;
     }
 
     [System.Diagnostics.DebuggerNonUserCode]

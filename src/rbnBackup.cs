@@ -28,7 +28,7 @@ namespace TExcelBackup
 
         private void rbnBackup_Load(object sender, Microsoft.Office.Tools.Ribbon.RibbonUIEventArgs e)
         {
-
+            Globals.ThisAddIn.Application.SheetChange += ThisWorkbook_SheetChange;
         }
 
         private void btnAbout_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
@@ -109,7 +109,8 @@ namespace TExcelBackup
 
         private void ThisWorkbook_SheetChange(object Sh, Excel.Range Target)
         {
-            MessageBox.Show("ddd");
+            if (IsAutoBackupEnabled && DateTime.Now - LastSavedTime >= BackTime)
+                btnCopy_Click(this, null);
         }
 
         private void btnActiveAddin_Click(object sender, Microsoft.Office.Tools.Ribbon.RibbonControlEventArgs e)
