@@ -27,7 +27,9 @@ namespace TExcelBackup.Tests
         [Fact]
         public void AddInLoadsItsRibbon()
         {
+            rbnBackup.BackTime = TimeSpan.MaxValue;
             StartOn("Book1.xlsx");
+            Assert.Equal(Properties.Settings.Default.BackTime, rbnBackup.BackTime);
             var tab = Globals.Ribbons.rbnBackup.tbBackup;
             Assert.Equal("TBackup کپی تنظیمات کمک", string.Join(" ", new[] { tab.Label }.Concat(tab.Groups.Select(g => g.Label))));
             Assert.Equal("btnCopy btnAutoBackup btnSettingd btnActiveAddin btnAbout",
@@ -86,12 +88,15 @@ namespace TExcelBackup.Tests
         [Fact]
         public void SettingsDialogSavesFolderAndMinutes()
         {
+            StartOn("Book1.xlsx");
             frmSettings f = new frmSettings();
             f.Show();
             f.Controls["txtBackFolder"].Text = folder;
             ((NumericUpDown)f.Controls["numBackTime"]).Value = 7;
             ((Button)f.Controls["btnSave"]).PerformClick();
             Assert.Equal(TimeSpan.FromMinutes(7), rbnBackup.BackTime);
+            rbnBackup.SaveCopy();
+            Assert.Single(Directory.GetFiles(folder, "Book1_*"));
 
             f = new frmSettings();
             f.Show();
