@@ -9,7 +9,7 @@ using System.Linq;
 
 namespace Microsoft.Office.Core
 {
-    public enum RibbonControlSize { RibbonControlSizeRegular, RibbonControlSizeLarge }
+    public enum RibbonControlSize { RibbonControlSizeLarge }
 }
 
 namespace Microsoft.Office.Interop.Excel
