@@ -15,6 +15,7 @@ namespace TExcelBackup
             // declare an array list to contain a list 
             // of hardware
             ArrayList listHD = new ArrayList();
+            Hashtable byDeviceID = new Hashtable();
 
             // retrieve hardware informations 
             // using the Win32_DiskDrive
@@ -27,6 +28,7 @@ namespace TExcelBackup
                 hd.Model = wmi_HD["Model"].ToString();
                 hd.Type = wmi_HD["InterfaceType"].ToString();
                 listHD.Add(hd);
+                byDeviceID[wmi_HD["DeviceID"]] = hd;
             }
 
             // retrieve hardware serial no.
@@ -34,23 +36,20 @@ namespace TExcelBackup
             searcher =
                 new ManagementObjectSearcher("SELECT * FROM Win32_PhysicalMedia");
 
-            // Pairs each PhysicalMedia row with the DiskDrive entry at the same index, so both
-            // queries must list the disks in the same order. A PhysicalMedia row past the end of
-            // listHD throws.
-            int counter = 0;
+            // A PhysicalMedia row goes to the disk whose DeviceID is its Tag; other media are skipped.
             foreach (ManagementObject wmi_HD in searcher.Get())
             {
                 // get the hard drive from collection
-                // using index
-                HardDrive hd = (HardDrive)listHD[counter];
+                // using its device id
+                HardDrive hd = (HardDrive)byDeviceID[wmi_HD["Tag"]];
+                if (hd == null)
+                    continue;
 
                 // get the hardware serial no.
                 if (wmi_HD["SerialNumber"] == null)
                     hd.SerialNo = "None";
                 else
                     hd.SerialNo = wmi_HD["SerialNumber"].ToString();
-
-                ++counter;
             }
 
             // print all the hard drives

@@ -72,6 +72,8 @@ namespace TExcelBackup
         {
             BackFolder = TExcelBackup.Properties.Settings.Default.BackFolder;
             excel = Globals.ThisAddIn.Application;
+            if (excel.ActiveWorkbook == null)
+                return;
             LastSavedTime = DateTime.Now;
             string x = excel.ActiveWorkbook.FullName.ToString();
             
@@ -85,12 +87,12 @@ namespace TExcelBackup
             
             // Name parts are not zero-padded, so minute 5 is written "5", and names do not sort by
             // time. The extension keeps its dot, so names end in "-.xlsx".
-            BackFileName = ThisFileName + "_" + DateTime.Now.Year.ToString() + "-" +
-                                                DateTime.Now.Month.ToString() + "-" +
-                                                DateTime.Now.Day.ToString() + "-" +
-                                                DateTime.Now.Hour.ToString() + "-" +
-                                                DateTime.Now.Minute.ToString() + "-" +
-                                                DateTime.Now.Second.ToString() + "-" + ThisFileExt;
+            BackFileName = ThisFileName + "_" + LastSavedTime.Year.ToString() + "-" +
+                                                LastSavedTime.Month.ToString() + "-" +
+                                                LastSavedTime.Day.ToString() + "-" +
+                                                LastSavedTime.Hour.ToString() + "-" +
+                                                LastSavedTime.Minute.ToString() + "-" +
+                                                LastSavedTime.Second.ToString() + "-" + ThisFileExt;
 
             BackFullName = BackFolder + "\\" + BackFileName;
 

@@ -1,5 +1,6 @@
 // Stand-in for WMI (System.Management), which is Windows-only: both disk queries list the disks of
-// /sys/block (or of the folder that WMI_SYS_BLOCK names) that have a device/ folder, in name order.
+// /sys/block (or of the folder that WMI_SYS_BLOCK names) that have a device/ folder, in name order,
+// but Win32_DiskDrive skips optical drives (device/type 5). DeviceID and Tag: the disk's name.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -10,13 +11,16 @@ namespace System.Management
 {
     public class ManagementObjectSearcher
     {
-        public ManagementObjectSearcher(string queryString) { }
+        readonly string query;
+
+        public ManagementObjectSearcher(string queryString) { query = queryString; }
 
         public List<ManagementObject> Get()
         {
             string root = Environment.GetEnvironmentVariable("WMI_SYS_BLOCK") ?? "/sys/block";
             return Directory.GetDirectories(root).OrderBy(d => d, StringComparer.Ordinal)
                 .Where(d => Directory.Exists(Path.Combine(d, "device")))
+                .Where(d => !query.EndsWith("DiskDrive") || ManagementObject.Read(d, "device/type") != "5")
                 .Select(d => new ManagementObject(d)).ToList();
         }
     }
@@ -27,6 +31,7 @@ namespace System.Management
 
         internal ManagementObject(string disk)
         {
+            properties["DeviceID"] = properties["Tag"] = Path.GetFileName(disk);
             properties["Model"] = Read(disk, "device/model") ?? Path.GetFileName(disk);
             properties["InterfaceType"] = ReadLink(Path.Combine(disk, "device/subsystem"))?.ToUpperInvariant();
             properties["SerialNumber"] = Read(disk, "serial") ?? Read(disk, "device/serial");
@@ -34,7 +39,7 @@ namespace System.Management
 
         public object this[string propertyName] { get { return properties[propertyName]; } }
 
-        static string Read(string disk, string file)
+        internal static string Read(string disk, string file)
         {
             string path = Path.Combine(disk, file);
             string text = File.Exists(path) ? File.ReadAllText(path).Trim() : "";

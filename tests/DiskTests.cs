@@ -10,7 +10,7 @@ namespace TExcelBackup.Tests
     public class DiskTests
     {
         // Lays out a disk for each serial (null: none) where the WMI stand-in reads them.
-        internal static void Disks(params string[] serials)
+        internal static string Disks(params string[] serials)
         {
             string root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             for (int i = 0; i < serials.Length; i++)
@@ -22,12 +22,15 @@ namespace TExcelBackup.Tests
                 Process.Start("ln", "-s ../../bus/scsi " + Path.Combine(device, "subsystem")).WaitForExit();
             }
             Environment.SetEnvironmentVariable("WMI_SYS_BLOCK", root);
+            return root;
         }
 
         [Fact]
         public void ConsoleCheckPrintsEachDiskAndWaitsForEnter()
         {
-            Disks("S1_A", null);
+            string root = Disks("S1_A", null, null);
+            // The third is an optical drive: physical media but no disk drive.
+            File.WriteAllText(Path.Combine(root, "sd2", "device", "type"), "5");
             StringWriter output = new StringWriter();
             Console.SetOut(output);
             StringReader input = new StringReader("\n");
