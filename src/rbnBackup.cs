@@ -75,10 +75,9 @@ namespace TExcelBackup
             if (excel.ActiveWorkbook == null)
                 return;
             LastSavedTime = DateTime.Now;
-            string x = excel.ActiveWorkbook.FullName.ToString();
             
-            ThisFileName = Path.GetFileNameWithoutExtension(x);
-            ThisFileExt = Path.GetExtension(excel.ActiveWorkbook.FullName.ToString());
+            ThisFileName = Path.GetFileNameWithoutExtension(excel.ActiveWorkbook.FullName);
+            ThisFileExt = Path.GetExtension(excel.ActiveWorkbook.FullName);
             // A workbook that was never saved has no extension, so .xlsx is used.
             if (String.IsNullOrEmpty(ThisFileExt))
             {
